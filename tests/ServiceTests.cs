@@ -2,6 +2,8 @@ namespace Tests
 {
     using System;
     using System.Data;
+    using System.Diagnostics;
+    using System.IO;
     using System.Linq;
     using System.ServiceModel;
     using AppServer;
@@ -63,6 +65,35 @@ namespace Tests
                 Assert.Equal(new[] { "MAIN/PAINT-RED/4", "MAIN/PAINT-RED/5" }, Keys(result));
                 Assert.Equal("Matt, 5 litre tin", result.Tables["PartAttributeSetSearch"].Rows[1]["Description"]);
                 Assert.False(morePages);
+            }
+        }
+
+        [Fact]
+        public void TracesTheParametersAndOnlyOnRequestTheReturnedData()
+        {
+            StringWriter traced = new StringWriter();
+            TextWriterTraceListener listener = new TextWriterTraceListener(traced);
+            Trace.Listeners.Add(listener);
+            Ice.Diagnostics.DataTracer.TraceVerbose = true;
+            try
+            {
+                using (PartAttributeSetSearchImpl search = Search())
+                {
+                    bool morePages;
+                    search.GetList("AttributeSetID = 6", 0, 1, out morePages);
+                    Trace.Flush();
+                    Assert.Contains("AttributeSetID = 6", traced.ToString());
+                    Assert.DoesNotContain("CABLE-3M", traced.ToString());
+                    Ice.Diagnostics.DataTracer.ReturnDataVerbose = true;
+                    search.GetList("AttributeSetID = 6", 0, 1, out morePages);
+                    Trace.Flush();
+                    Assert.Contains("<PartNum>CABLE-3M</PartNum>", traced.ToString());
+                }
+            }
+            finally
+            {
+                Ice.Diagnostics.DataTracer.TraceVerbose = Ice.Diagnostics.DataTracer.ReturnDataVerbose = false;
+                Trace.Listeners.Remove(listener);
             }
         }
 
