@@ -148,7 +148,7 @@ namespace Erp.Tablesets
     public class PartAttributeSetSearchRow : Ice.IceRow
     {
         /// <summary>
-        /// The members of this enum follow the flag index order used by the setters. They are also
+        /// Each member's value is the flag index of its field, as the setters use it. They are also
         /// written under the contract name PartAttributeSetSearchRowColumnOrder, so renaming or
         /// reordering them changes both the indexes and the wire form.
         /// </summary>
@@ -263,10 +263,9 @@ namespace Erp.Tablesets
         public override void InitializeRow()
         {
             base.InitializeRow();
-            // Allocates flag slots for the twenty tracked properties, indexed 0 to 19 in the same
-            // order as the enum, from AttrClassID at 0 to RowMod at 19. SpecifiedProperties itself
-            // has no slot. A new tracked field needs both a larger count here and a new index.
-            base.CreateSpecificProperties(20);
+            // Allocates one flag slot for each enum member before SpecifiedProperties, which itself
+            // has no slot, so a new tracked field goes in the enum ahead of it.
+            base.CreateSpecificProperties((int)PartAttributeSetSearchRowColumnName.SpecifiedProperties);
             InitializeValues(this);
         }
 
@@ -285,7 +284,7 @@ namespace Erp.Tablesets
                 this._AttrClassID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(0, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.AttrClassID, true);
                 }
             }
         }
@@ -299,7 +298,7 @@ namespace Erp.Tablesets
             this._AttrClassID = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(0, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.AttrClassID, false);
             }
         }
 
@@ -316,7 +315,7 @@ namespace Erp.Tablesets
                 this._AttributeSetID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(1, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.AttributeSetID, true);
                 }
             }
         }
@@ -326,7 +325,7 @@ namespace Erp.Tablesets
             this._AttributeSetID = 0;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(1, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.AttributeSetID, false);
             }
         }
 
@@ -343,7 +342,7 @@ namespace Erp.Tablesets
                 this._ClassID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(2, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.ClassID, true);
                 }
             }
         }
@@ -353,7 +352,7 @@ namespace Erp.Tablesets
             this._ClassID = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(2, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.ClassID, false);
             }
         }
 
@@ -370,7 +369,7 @@ namespace Erp.Tablesets
                 this._Company = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(3, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.Company, true);
                 }
             }
         }
@@ -380,7 +379,7 @@ namespace Erp.Tablesets
             this._Company = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(3, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.Company, false);
             }
         }
 
@@ -397,7 +396,7 @@ namespace Erp.Tablesets
                 this._Description = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(4, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.Description, true);
                 }
             }
         }
@@ -407,7 +406,7 @@ namespace Erp.Tablesets
             this._Description = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(4, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.Description, false);
             }
         }
 
@@ -424,7 +423,7 @@ namespace Erp.Tablesets
                 this._PartDescription = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(5, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.PartDescription, true);
                 }
             }
         }
@@ -434,7 +433,7 @@ namespace Erp.Tablesets
             this._PartDescription = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(5, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.PartDescription, false);
             }
         }
 
@@ -451,7 +450,7 @@ namespace Erp.Tablesets
                 this._PartNum = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(6, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.PartNum, true);
                 }
             }
         }
@@ -461,7 +460,7 @@ namespace Erp.Tablesets
             this._PartNum = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(6, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.PartNum, false);
             }
         }
 
@@ -478,7 +477,7 @@ namespace Erp.Tablesets
                 this._ProdCode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(7, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.ProdCode, true);
                 }
             }
         }
@@ -488,7 +487,7 @@ namespace Erp.Tablesets
             this._ProdCode = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(7, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.ProdCode, false);
             }
         }
 
@@ -505,7 +504,7 @@ namespace Erp.Tablesets
                 this._QtyBearing = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(8, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.QtyBearing, true);
                 }
             }
         }
@@ -515,7 +514,7 @@ namespace Erp.Tablesets
             this._QtyBearing = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(8, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.QtyBearing, false);
             }
         }
 
@@ -532,7 +531,7 @@ namespace Erp.Tablesets
                 this._ShortDescription = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(9, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.ShortDescription, true);
                 }
             }
         }
@@ -542,7 +541,7 @@ namespace Erp.Tablesets
             this._ShortDescription = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(9, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.ShortDescription, false);
             }
         }
 
@@ -559,7 +558,7 @@ namespace Erp.Tablesets
                 this._TrackInventoryAttributes = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(10, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.TrackInventoryAttributes, true);
                 }
             }
         }
@@ -569,7 +568,7 @@ namespace Erp.Tablesets
             this._TrackInventoryAttributes = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(10, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.TrackInventoryAttributes, false);
             }
         }
 
@@ -586,7 +585,7 @@ namespace Erp.Tablesets
                 this._TypeCode = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(11, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.TypeCode, true);
                 }
             }
         }
@@ -596,7 +595,7 @@ namespace Erp.Tablesets
             this._TypeCode = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(11, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.TypeCode, false);
             }
         }
 
@@ -613,7 +612,7 @@ namespace Erp.Tablesets
                 this._NonStock = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(12, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.NonStock, true);
                 }
             }
         }
@@ -623,7 +622,7 @@ namespace Erp.Tablesets
             this._NonStock = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(12, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.NonStock, false);
             }
         }
 
@@ -640,7 +639,7 @@ namespace Erp.Tablesets
                 this._InActive = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(13, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.InActive, true);
                 }
             }
         }
@@ -650,7 +649,7 @@ namespace Erp.Tablesets
             this._InActive = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(13, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.InActive, false);
             }
         }
 
@@ -667,7 +666,7 @@ namespace Erp.Tablesets
                 this._Method = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(14, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.Method, true);
                 }
             }
         }
@@ -677,7 +676,7 @@ namespace Erp.Tablesets
             this._Method = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(14, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.Method, false);
             }
         }
 
@@ -694,7 +693,7 @@ namespace Erp.Tablesets
                 this._PhantomBOM = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(15, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.PhantomBOM, true);
                 }
             }
         }
@@ -704,7 +703,7 @@ namespace Erp.Tablesets
             this._PhantomBOM = false;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(15, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.PhantomBOM, false);
             }
         }
 
@@ -721,7 +720,7 @@ namespace Erp.Tablesets
                 this._IUM = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(16, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.IUM, true);
                 }
             }
         }
@@ -731,7 +730,7 @@ namespace Erp.Tablesets
             this._IUM = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(16, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.IUM, false);
             }
         }
 
@@ -748,7 +747,7 @@ namespace Erp.Tablesets
                 this._SearchWord = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(17, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.SearchWord, true);
                 }
             }
         }
@@ -758,7 +757,7 @@ namespace Erp.Tablesets
             this._SearchWord = string.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(17, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.SearchWord, false);
             }
         }
 
@@ -775,7 +774,7 @@ namespace Erp.Tablesets
                 this._SysRowID = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(18, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.SysRowID, true);
                 }
             }
         }
@@ -785,14 +784,10 @@ namespace Erp.Tablesets
             this._SysRowID = System.Guid.Empty;
             if (_trackChanges)
             {
-                this.SetSpecifiedProperty(18, false);
+                this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.SysRowID, false);
             }
         }
 
-        /// <summary>
-        /// Slot 19 is the last tracked index and must stay within the count passed to
-        /// CreateSpecificProperties.
-        /// </summary>
         [DataMemberAttribute()]
         [UnboundField()]
         public override string RowMod
@@ -806,7 +801,7 @@ namespace Erp.Tablesets
                 this._RowMod = value;
                 if (_trackChanges)
                 {
-                    this.SetSpecifiedProperty(19, true);
+                    this.SetSpecifiedProperty((int)PartAttributeSetSearchRowColumnName.RowMod, true);
                 }
             }
         }
