@@ -59,10 +59,10 @@ namespace Erp.Proxy.BO
 		    morePages = default(System.Boolean);
 			base.HandleContractInitCall(throwDependencyFault:true);
             if(Ice.Diagnostics.DataTracer.TraceVerbose) {
-                base.AddTraceParam("whereClauseDynAttrValueSet", "System.String", "", (object)whereClauseDynAttrValueSet);
-                base.AddTraceParam("pageSize", "System.Int32", "", (object)pageSize);
-                base.AddTraceParam("absolutePage", "System.Int32", "", (object)absolutePage);
-                base.AddTraceParam("morePages", "System.Boolean", "out", (object)morePages);
+                base.AddTraceParam("whereClauseDynAttrValueSet", "System.String", "", whereClauseDynAttrValueSet);
+                base.AddTraceParam("pageSize", "System.Int32", "", pageSize);
+                base.AddTraceParam("absolutePage", "System.Int32", "", absolutePage);
+                base.AddTraceParam("morePages", "System.Boolean", "out", morePages);
             }
             Erp.BO.PartAttributeSetSearchListDataSet returnDS = new Erp.BO.PartAttributeSetSearchListDataSet();
 			base.RetryCount = base.OperationRetryCount;
@@ -70,24 +70,21 @@ namespace Erp.Proxy.BO
             {
                 try
 	            {
-                    Erp.Tablesets.PartAttributeSetSearchListTableset returnObj;
-			        returnObj = base.HandleContractBeforeCall().GetList( whereClauseDynAttrValueSet, pageSize, absolutePage, out morePages);
-			        bool callSucceeded = base.HandleContractAfterCall(throwDependencyFault:true);
-                    if(callSucceeded) {
-			            if((object)returnObj!=null){
+                    Erp.Tablesets.PartAttributeSetSearchListTableset returnObj = base.HandleContractBeforeCall().GetList( whereClauseDynAttrValueSet, pageSize, absolutePage, out morePages);
+			        if(base.HandleContractAfterCall(throwDependencyFault:true)) {
+			            if(returnObj!=null){
 			               Ice.DatasetAdapter.Copy(returnObj, returnDS);
 			            }
                         if(Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose) {
-                            base.AddTraceReturnValue("returnDS", "Erp.BO.PartAttributeSetSearchListDataSet", "", (object)returnDS.Copy());
-                            base.AddTraceReturnValue("morePages", "System.Boolean", "out", (object)morePages);
+                            base.AddTraceReturnValue("returnDS", "Erp.BO.PartAttributeSetSearchListDataSet", "", returnDS.Copy());
+                            base.AddTraceReturnValue("morePages", "System.Boolean", "out", morePages);
                         }
                         break;
                     }
 	            }
 	            catch(System.Exception ex)
 	            {
-	                bool rethrow = base.ShouldRethrowNonRetryableException(ex, new System.Data.DataSet[] { });
-	                if(rethrow) throw;
+	                if(base.ShouldRethrowNonRetryableException(ex, new System.Data.DataSet[] { })) throw;
 	            }
 	            finally
 	            {
@@ -103,10 +100,10 @@ namespace Erp.Proxy.BO
 		    morePages = default(System.Boolean);
 			base.HandleContractInitCall(throwDependencyFault:true);
             if(Ice.Diagnostics.DataTracer.TraceVerbose) {
-                base.AddTraceParam("whereClauseDynAttrValueSet", "System.String", "", (object)whereClauseDynAttrValueSet);
-                base.AddTraceParam("pageSize", "System.Int32", "", (object)pageSize);
-                base.AddTraceParam("absolutePage", "System.Int32", "", (object)absolutePage);
-                base.AddTraceParam("morePages", "System.Boolean", "out", (object)morePages);
+                base.AddTraceParam("whereClauseDynAttrValueSet", "System.String", "", whereClauseDynAttrValueSet);
+                base.AddTraceParam("pageSize", "System.Int32", "", pageSize);
+                base.AddTraceParam("absolutePage", "System.Int32", "", absolutePage);
+                base.AddTraceParam("morePages", "System.Boolean", "out", morePages);
             }
             Erp.BO.PartAttributeSetSearchDataSet returnDS = new Erp.BO.PartAttributeSetSearchDataSet();
 			base.RetryCount = base.OperationRetryCount;
@@ -114,24 +111,21 @@ namespace Erp.Proxy.BO
             {
                 try
 	            {
-                    Erp.Tablesets.PartAttributeSetSearchTableset returnObj;
-			        returnObj = base.HandleContractBeforeCall().GetRows( whereClauseDynAttrValueSet, pageSize, absolutePage, out morePages);
-			        bool callSucceeded = base.HandleContractAfterCall(throwDependencyFault:true);
-                    if(callSucceeded) {
-			            if((object)returnObj!=null){
+                    Erp.Tablesets.PartAttributeSetSearchTableset returnObj = base.HandleContractBeforeCall().GetRows( whereClauseDynAttrValueSet, pageSize, absolutePage, out morePages);
+			        if(base.HandleContractAfterCall(throwDependencyFault:true)) {
+			            if(returnObj!=null){
 			               Ice.DatasetAdapter.Copy(returnObj, returnDS);
 			            }
                         if(Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose) {
-                            base.AddTraceReturnValue("returnDS", "Erp.BO.PartAttributeSetSearchDataSet", "", (object)returnDS.Copy());
-                            base.AddTraceReturnValue("morePages", "System.Boolean", "out", (object)morePages);
+                            base.AddTraceReturnValue("returnDS", "Erp.BO.PartAttributeSetSearchDataSet", "", returnDS.Copy());
+                            base.AddTraceReturnValue("morePages", "System.Boolean", "out", morePages);
                         }
                         break;
                     }
 	            }
 	            catch(System.Exception ex)
 	            {
-	                bool rethrow = base.ShouldRethrowNonRetryableException(ex, new System.Data.DataSet[] { });
-	                if(rethrow) throw;
+	                if(base.ShouldRethrowNonRetryableException(ex, new System.Data.DataSet[] { })) throw;
 	            }
 	            finally
 	            {
