@@ -46,7 +46,7 @@ namespace Erp.Tablesets
             {
                 // The table is created on first access and bound to this tableset, so Tables and
                 // this property share one instance.
-                if ((this._PartAttributeSetSearch == null))
+                if (this._PartAttributeSetSearch == null)
                 {
                     this._PartAttributeSetSearch = new PartAttributeSetSearchTable(this);
                 }
@@ -1038,7 +1038,7 @@ namespace Erp.Tablesets
         {
             get
             {
-                if ((this._PartAttributeSetSearchList == null))
+                if (this._PartAttributeSetSearchList == null)
                 {
                     this._PartAttributeSetSearchList = new PartAttributeSetSearchListTable(this);
                 }

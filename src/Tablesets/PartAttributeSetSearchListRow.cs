@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.IO;
 using System.Linq;
 using Ice;
-using Erp.Tablesets;
 namespace Erp.Tablesets
 {
     /// <summary>
